@@ -1,0 +1,14 @@
+using System;
+using System.Linq.Expressions;
+using static System.Console;
+using Interlocked = System.Threading.Interlocked;
+
+#pragma warning disable CS0219
+
+namespace FastExpressionCompiler;
+
+/// <summary>
+/// Positional record struct: equality compares all five fields by value, Deconstruct follows
+/// declaration order.
+/// </summary>
+public record struct TestStats(string TestsName, Exception TestStopException, int TestCount, int FirstFailureIndex, int FailureCount);
