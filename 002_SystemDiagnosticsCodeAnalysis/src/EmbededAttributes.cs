@@ -48,6 +48,7 @@ namespace System.Runtime.CompilerServices
     [AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
     sealed partial class RefSafetyRulesAttribute : Attribute
     {
+        public readonly int Version;
         public RefSafetyRulesAttribute(int version)
             => this.Version = version;
     }
