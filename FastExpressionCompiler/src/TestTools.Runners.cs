@@ -1,9 +1,4 @@
 using System;
-using System.Linq.Expressions;
-using static System.Console;
-using Interlocked = System.Threading.Interlocked;
-
-#pragma warning disable CS0219
 
 namespace FastExpressionCompiler;
 
